@@ -1,0 +1,95 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SerialWatcher.Tests
+{
+	// Each test works in a folder of its own, where Mono's SerialPort looks for
+	// a port's name: a pseudo-terminal linked there by socat stands in for a port.
+	public class frmMainTests : IDisposable
+	{
+		private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+		public frmMainTests()
+		{
+			Directory.CreateDirectory(folder);
+			Environment.CurrentDirectory = folder;
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+		}
+
+		public void Dispose()
+		{
+			My.MyProject.Forms.frmMain = null;
+			Environment.CurrentDirectory = Path.GetTempPath();
+			Directory.Delete(folder, true);
+		}
+
+		private Process OpenPort(string name)
+		{
+			Process socat = Process.Start("socat", "pty,link=" + name + ",raw pty,raw");
+			WaitFor(() => File.Exists(name));
+			return socat;
+		}
+
+		private static void WaitFor(Func<bool> done)
+		{
+			Stopwatch clock = Stopwatch.StartNew();
+			while (!done())
+			{
+				Assert.True(clock.ElapsedMilliseconds < 10000, "timed out");
+				Application.DoEvents();
+				Thread.Sleep(20);
+			}
+		}
+
+		[Fact]
+		public void ShowsTheHelpText()
+		{
+			Assert.Contains("COM1 to COM256", My.MyProject.Forms.frmMain.TextBox1.Text);
+		}
+
+		[Fact]
+		public void TimerKeepsTheListOfPortsFresh()
+		{
+			Process com3 = OpenPort("COM3");
+			Process com7 = OpenPort("COM7");
+			frmMain form = My.MyProject.Forms.frmMain;
+			form.Show();
+			WaitFor(() => form.txtOutput.Text == "COM3, COM7");
+			com3.Kill();
+			WaitFor(() => form.txtOutput.Text == "COM7");
+			com7.Kill();
+			WaitFor(() => !form.BackgroundWorker1.IsBusy);
+		}
+
+		[Fact]
+		public void InvokeCheckListsOpenablePortsInNumberOrderUpToMaxPorts()
+		{
+			Process[] ports = { OpenPort("COM10"), OpenPort("COM2"), OpenPort("COM256"), OpenPort("COM257") };
+			File.WriteAllText("COM5", "");
+			try
+			{
+				Assert.Equal("COM2, COM10, COM256", My.MyProject.Forms.frmMain.InvokeCheck());
+			}
+			finally
+			{
+				foreach (Process port in ports)
+					port.Kill();
+			}
+		}
+
+		[Fact]
+		public void LinkOpensTheWebPageThroughExplorer()
+		{
+			frmMain form = My.MyProject.Forms.frmMain;
+			typeof(frmMain).GetMethod("LinkLabel1_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(form, new object[] { form.LinkLabel1, null });
+			WaitFor(() => File.Exists("explorer.log"));
+			Assert.Equal(form.LinkLabel1.Text + "\n", File.ReadAllText("explorer.log"));
+		}
+	}
+}
