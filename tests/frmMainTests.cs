@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -13,6 +14,7 @@ namespace SerialWatcher.Tests
 	public class frmMainTests : IDisposable
 	{
 		private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		private readonly List<Process> ports = new List<Process>();
 
 		public frmMainTests()
 		{
@@ -24,6 +26,9 @@ namespace SerialWatcher.Tests
 		public void Dispose()
 		{
 			My.MyProject.Forms.frmMain = null;
+			foreach (Process port in ports)
+				if (!port.HasExited)
+					port.Kill();
 			Environment.CurrentDirectory = Path.GetTempPath();
 			Directory.Delete(folder, true);
 		}
@@ -31,6 +36,7 @@ namespace SerialWatcher.Tests
 		private Process OpenPort(string name)
 		{
 			Process socat = Process.Start("socat", "pty,link=" + name + ",raw pty,raw");
+			ports.Add(socat);
 			WaitFor(() => File.Exists(name));
 			return socat;
 		}
@@ -56,30 +62,22 @@ namespace SerialWatcher.Tests
 		public void TimerKeepsTheListOfPortsFresh()
 		{
 			Process com3 = OpenPort("COM3");
-			Process com7 = OpenPort("COM7");
+			OpenPort("COM7");
 			frmMain form = My.MyProject.Forms.frmMain;
 			form.Show();
 			WaitFor(() => form.txtOutput.Text == "COM3, COM7");
 			com3.Kill();
 			WaitFor(() => form.txtOutput.Text == "COM7");
-			com7.Kill();
 			WaitFor(() => !form.BackgroundWorker1.IsBusy);
 		}
 
 		[Fact]
 		public void InvokeCheckListsOpenablePortsInNumberOrderUpToMaxPorts()
 		{
-			Process[] ports = { OpenPort("COM10"), OpenPort("COM2"), OpenPort("COM256"), OpenPort("COM257") };
+			foreach (string name in new[] { "COM10", "COM2", "COM256", "COM257" })
+				OpenPort(name);
 			File.WriteAllText("COM5", "");
-			try
-			{
-				Assert.Equal("COM2, COM10, COM256", My.MyProject.Forms.frmMain.InvokeCheck());
-			}
-			finally
-			{
-				foreach (Process port in ports)
-					port.Kill();
-			}
+			Assert.Equal("COM2, COM10, COM256", My.MyProject.Forms.frmMain.InvokeCheck());
 		}
 
 		[Fact]
