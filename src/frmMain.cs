@@ -63,6 +63,7 @@ namespace SerialWatcher
 			int ERR_COM_PORT = default;
 			Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			object IsAvailableRet;
+			System.Threading.Monitor.Enter(SerialPort1);
 			try
 			{
 				SerialPort1.PortName = portname;
@@ -84,6 +85,10 @@ namespace SerialWatcher
 				ERR_COM_PORT = 100;
 				IsAvailableRet = false;
 				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(SerialPort1);
 			}
 
 			return IsAvailableRet;

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -77,7 +78,10 @@ namespace SerialWatcher.Tests
 			foreach (string name in new[] { "COM10", "COM2", "COM256", "COM257" })
 				OpenPort(name);
 			File.WriteAllText("COM5", "");
-			Assert.Equal("COM2, COM10, COM256", My.MyProject.Forms.frmMain.InvokeCheck());
+			frmMain form = My.MyProject.Forms.frmMain;
+			Assert.Equal("COM2, COM10, COM256", form.InvokeCheck());
+			// Checks on several threads at once, as the worker's and the button's.
+			Parallel.For(0, 1000, i => Assert.Equal("COM2, COM10, COM256", form.InvokeCheck()));
 		}
 
 		[Fact]
