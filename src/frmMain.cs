@@ -14,15 +14,14 @@ namespace SerialWatcher
 		public frmMain()
 		{
 			Load += new System.EventHandler(frmMain_Load);
-			System.Collections.ArrayList a = __ENCList;
-			System.Threading.Monitor.Enter(a);
+			System.Threading.Monitor.Enter(__ENCList);
 			try
 			{
 				__ENCList.Add(new System.WeakReference(this));
 			}
 			finally
 			{
-				System.Threading.Monitor.Exit(a);
+				System.Threading.Monitor.Exit(__ENCList);
 			}
 			MAX_PORTS = 256;
 			InitializeComponent();
@@ -38,8 +37,7 @@ namespace SerialWatcher
 			string PortName;
 			string Output = "";
 			int i;
-			int loopTo = MAX_PORTS;
-			for (i = 1; i <= loopTo; i++)
+			for (i = 1; i <= MAX_PORTS; i++)
 			{
 				PortName = "COM" + Strings.Trim(Conversion.Str(i));
 				if (Conversions.ToBoolean(IsAvailable(PortName)))

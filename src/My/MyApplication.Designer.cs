@@ -17,13 +17,12 @@ namespace SerialWatcher.My {
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         public MyApplication() : 
                 base(global::Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.Windows) {
-            global::System.Collections.ArrayList a = __ENCList;
-            global::System.Threading.Monitor.Enter((object)a);
+            global::System.Threading.Monitor.Enter(__ENCList);
             try {
                 __ENCList.Add(new global::System.WeakReference(this));
             }
             finally {
-                global::System.Threading.Monitor.Exit((object)a);
+                global::System.Threading.Monitor.Exit(__ENCList);
             }
             this.IsSingleInstance = false;
             this.EnableVisualStyles = true;

@@ -9,7 +9,7 @@ namespace SerialWatcher.My {
         
         private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
         
-        private static object addedHandlerLockObject = global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public MySettings() {
@@ -25,11 +25,8 @@ namespace SerialWatcher.My {
         
         public static MySettings Default {
             get {
-                object objectValue;
                 if ((addedHandler == false)) {
-                    objectValue = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(objectValue);
-                    global::System.Threading.Monitor.Enter(objectValue);
+                    global::System.Threading.Monitor.Enter(addedHandlerLockObject);
                     try {
                         if ((addedHandler == false)) {
                             global::SerialWatcher.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
@@ -37,7 +34,7 @@ namespace SerialWatcher.My {
                         }
                     }
                     finally {
-                        global::System.Threading.Monitor.Exit(objectValue);
+                        global::System.Threading.Monitor.Exit(addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
