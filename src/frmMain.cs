@@ -58,7 +58,7 @@ namespace SerialWatcher
 
 		private object IsAvailable(string portname)
 		{
-			int ERR_COM_PORT = default;
+			int errorLine = default;
 			Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			object IsAvailableRet;
 			System.Threading.Monitor.Enter(SerialPort1);
@@ -73,14 +73,14 @@ namespace SerialWatcher
 				}
 				else
 				{
-					ERR_COM_PORT = 100;
+					errorLine = 100;
 					IsAvailableRet = false;
 				}
 			}
 			catch (System.Exception exc)
 			{
-				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exc, ERR_COM_PORT);
-				ERR_COM_PORT = 100;
+				Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exc, errorLine);
+				errorLine = 100;
 				IsAvailableRet = false;
 				Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
 			}
