@@ -18,9 +18,9 @@ namespace SerialWatcher {
         // Является обязательной для конструктора форм Windows Forms
         private global::System.ComponentModel.IContainer components;
 
-        // Для поддержки конструктора форм: не изменяйте
-        // это методом кода. Изменяйте метод кода Form1Designer
-        // с помощью редактора кода.
+        // Эта процедура требуется конструктору форм Windows Forms:
+        // изменяйте её с помощью конструктора форм,
+        // а не в редакторе кода.
         [global::System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent() {
             this.components = new global::System.ComponentModel.Container();
